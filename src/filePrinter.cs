@@ -19,8 +19,6 @@ namespace FilePrinter
 		    		}
 		    	}
 	        	object missing = System.Reflection.Missing.Value;
-		    	object miss1m = System.Type.Missing;
-				object miss2m = System.Type.Missing;
 				object readOnly = true;
 				object IsVisible = false;
 				string currSaveAsFile = tempFileName;
@@ -28,10 +26,10 @@ namespace FilePrinter
 				exApp.Visible = false;
 				Microsoft.Office.Interop.Excel._Workbook wb =
 		    		exApp.Workbooks.Open(currSaveAsFile,
-		                 miss1m, miss1m, miss1m, miss1m, miss1m,
-		                 miss1m, miss1m, miss1m, miss1m, miss1m,
-		                 miss1m, miss1m, miss1m, miss1m);
-				wb.PrintOut(miss1m, miss1m, 1, false, miss1m, false, miss1m, miss1m);
+		                 missing, missing, missing, missing, missing,
+		                 missing, missing, missing, missing, missing,
+		                 missing, missing, missing, missing);
+				wb.PrintOut(missing, missing, 1, false, missing, false, missing, missing);
 				exApp.Quit();
         	}
         }
