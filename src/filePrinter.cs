@@ -21,11 +21,10 @@ namespace FilePrinter
 	        	object missing = System.Reflection.Missing.Value;
 				object readOnly = true;
 				object IsVisible = false;
-				string currSaveAsFile = tempFileName;
 				Microsoft.Office.Interop.Excel._Application exApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 				exApp.Visible = false;
 				Microsoft.Office.Interop.Excel._Workbook wb =
-		    		exApp.Workbooks.Open(currSaveAsFile,
+		    		exApp.Workbooks.Open(tempFileName,
 		                 missing, missing, missing, missing, missing,
 		                 missing, missing, missing, missing, missing,
 		                 missing, missing, missing, missing);
