@@ -6,16 +6,16 @@ namespace FilePrinter
         static void Main(string[] args)
         {
         	if (args.Length > 0) {
-	        	string tempFileName = "";
+	        	string fileName = "";
 		    	foreach (string str in args)
 		    	{
-		    		if (tempFileName == "")
+		    		if (fileName == "")
 		    		{
-		    			tempFileName = str;
+		    			fileName = str;
 		    		}
 		    		else
 		    		{
-						tempFileName = tempFileName + " " + str;
+						fileName = fileName + " " + str;
 		    		}
 		    	}
 	        	object missing = System.Reflection.Missing.Value;
@@ -24,7 +24,7 @@ namespace FilePrinter
 				Microsoft.Office.Interop.Excel._Application exApp = new Microsoft.Office.Interop.Excel.ApplicationClass();
 				exApp.Visible = false;
 				Microsoft.Office.Interop.Excel._Workbook wb =
-		    		exApp.Workbooks.Open(tempFileName,
+		    		exApp.Workbooks.Open(fileName,
 		                 missing, missing, missing, missing, missing,
 		                 missing, missing, missing, missing, missing,
 		                 missing, missing, missing, missing);
